@@ -37,15 +37,16 @@ namespace Garvevik.Tests
         }
 
         [Fact]
-        public void LaIgualdadYElHashVanSoloPorPosicion()
+        public void LaIgualdadVaPorPosicionYCategoria()
         {
             var tipos = new TipoDatosMysql().TiposDatos;
             var tinyint = tipos.Single(t => t.TipoDato == "TINYINT");
             var flotante = tipos.Single(t => t.TipoDato == "FLOAT");
             var smallint = tipos.Single(t => t.TipoDato == "SMALLINT");
 
-            Assert.True(tinyint.Equals((object)flotante));
-            Assert.Equal(tinyint.GetHashCode(), flotante.GetHashCode());
+            Assert.True(tinyint.Equals((object)new TipoDatosMysql { Posicion = 1, Categoria = "Entero" }));
+            Assert.False(tinyint.Equals((object)flotante));
+            Assert.Equal(6, tipos.IndexOf(flotante));
             Assert.False(tinyint.Equals(smallint));
             Assert.False(tinyint.Equals((object)null));
             Assert.False(tinyint.Equals((TipoDatosMysql)null));

@@ -47,7 +47,9 @@ namespace Garvevik.ConectorSQL
             richTextBox.SelectionColor = color;
             richTextBox.AppendText(text);
             richTextBox.SelectionColor = richTextBox.ForeColor;
-            return richTextBox.Rtf;
+            string rtf = richTextBox.Rtf;
+            richTextBox.Dispose();
+            return rtf;
         }
 
     }

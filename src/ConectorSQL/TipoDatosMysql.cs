@@ -25,26 +25,23 @@ namespace Garvevik.ConectorSQL
         /// </summary>
         private void ListarDatos()
         {
-            // The first five descriptions contain "\\n" or "\\t", which puts a backslash and a
-            // letter into the text rather than a line break or a tab. The descriptions from
-            // LONGTEXT onward use real "\r\n" breaks.
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "TINYINT", Descripcion = "Es un número entero con o sin signo.\\n Con signo el rango de valores válidos va desde -128 a 127. Sin signo,\\n el rango de valores es de 0 a 255", Categoria = "Entero", Posicion = 1, Lungitud = "", Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "SMALLINT", Descripcion = "Número entero con o sin signo.\\t Con signo el rango de valores va desde -32768 a 32767.\\t Sin signo, el rango de valores es de 0 a 65535.", Categoria = "Entero", Posicion = 2, Lungitud = "", Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "MEDIUMINT", Descripcion = "Número entero con o sin signo.\\t Con signo el rango de valores va desde -8.388.608 a 8.388.607.\\t Sin signo el rango va desde 0 a16777215.", Categoria = "Entero", Posicion = 3, Lungitud = "", Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "INT", Descripcion = "Número entero con o sin signo.\\t Con signo el rango de valores va desde -2147483648 a 2147483647. \\tSin signo el rango va desde 0 a 429.4967.295", Categoria = "Entero", Posicion = 4, Lungitud = "", Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "BIGINT", Descripcion = "Número entero con o sin signo.\\t Con signo el rango de valores va desde:\\t -9.223.372.036.854.775.808 a 9.223.372.036.854.775.807.\\t Sin signo el rango va desde 0 a 18.446.744.073.709.551.615.", Categoria = "Entero", Posicion = 5, Lungitud = "", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "TINYINT", Descripcion = "Es un número entero con o sin signo.\r\n Con signo el rango de valores válidos va desde -128 a 127. Sin signo,\r\n el rango de valores es de 0 a 255", Categoria = "Entero", Posicion = 1, Lungitud = "", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "SMALLINT", Descripcion = "Número entero con o sin signo.\t Con signo el rango de valores va desde -32768 a 32767.\t Sin signo, el rango de valores es de 0 a 65535.", Categoria = "Entero", Posicion = 2, Lungitud = "", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "MEDIUMINT", Descripcion = "Número entero con o sin signo.\t Con signo el rango de valores va desde -8.388.608 a 8.388.607.\t Sin signo el rango va desde 0 a16777215.", Categoria = "Entero", Posicion = 3, Lungitud = "", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "INT", Descripcion = "Número entero con o sin signo.\t Con signo el rango de valores va desde -2147483648 a 2147483647. \tSin signo el rango va desde 0 a 429.4967.295", Categoria = "Entero", Posicion = 4, Lungitud = "", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "BIGINT", Descripcion = "Número entero con o sin signo.\t Con signo el rango de valores va desde:\t -9.223.372.036.854.775.808 a 9.223.372.036.854.775.807.\t Sin signo el rango va desde 0 a 18.446.744.073.709.551.615.", Categoria = "Entero", Posicion = 5, Lungitud = "", Defaul = "NULL" });
             // An empty Lungitud means the screen offers no default length. Lungitud and Defaul are
             // plain text, so "NULL" here is the four-letter word and not a null reference.
             Tipos.Add(new TipoDatosMysql() { TipoDato = "BIT", Descripcion = "Un número entero que puede ser 0 ó 1", Categoria = "Entero", Posicion = 6, Lungitud = string.Empty, Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "FLOAT", Descripcion = "Número pequeño en coma flotante de precisión simple.\\t Los valores válidos van desde -3.402823466E+38 a -1.175494351E-38,\\t 0 y desde 1.175494351E-38 a 3.402823466E+38.", Categoria = "Real", Posicion = 1, Lungitud = string.Empty, Defaul = "NULL" });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "DOUBLE", Descripcion = "Número en coma flotante de precisión doble.\\t Los valores permitidos van desde -1.7976931348623157E+308 a -2.2250738585072014E-308,\\t 0 y desde 2.2250738585072014E-308 a 1.7976931348623157E+308", Categoria = "Real", Posicion = 2, Lungitud = string.Empty, Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "FLOAT", Descripcion = "Número pequeño en coma flotante de precisión simple.\t Los valores válidos van desde -3.402823466E+38 a -1.175494351E-38,\t 0 y desde 1.175494351E-38 a 3.402823466E+38.", Categoria = "Real", Posicion = 1, Lungitud = string.Empty, Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "DOUBLE", Descripcion = "Número en coma flotante de precisión doble.\t Los valores permitidos van desde -1.7976931348623157E+308 a -2.2250738585072014E-308,\t 0 y desde 2.2250738585072014E-308 a 1.7976931348623157E+308", Categoria = "Real", Posicion = 2, Lungitud = string.Empty, Defaul = "NULL" });
             // Lungitud "20,6" carries two numbers, the total digits and the digits after the
             // point, in the comma form used inside DECIMAL(...).
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "DECIMAL", Descripcion = "Un número exacto de punto fijo.\\t El número total de dígitos se especifica en bits.\\t El número de dígitos después del punto decimal se especifica en el parámetro d.\\t El número máximo para el tamaño (bit) es 65. El número máximo para d es 30.\\t El valor predeterminado para el bit es 10.\\t El valor predeterminado para d es 0.", Categoria = "Real", Posicion = 3, Lungitud = "20,6", Defaul = "NULL" });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "DECIMAL", Descripcion = "Un número exacto de punto fijo.\t El número total de dígitos se especifica en bits.\t El número de dígitos después del punto decimal se especifica en el parámetro d.\t El número máximo para el tamaño (bit) es 65. El número máximo para d es 30.\t El valor predeterminado para el bit es 10.\t El valor predeterminado para d es 0.", Categoria = "Real", Posicion = 3, Lungitud = "20,6", Defaul = "NULL" });
             // Text types default to an empty Defaul rather than "NULL", unlike the integer, real
             // and fixed-length binary types above.
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "VARCHAR", Descripcion = "Almacena una cadena de longitud variable.\\t La cadena podrá contener desde 0 a 255 caracteres.", Categoria = "Texto", Posicion = 1, Lungitud = "50", Defaul = string.Empty });
-            Tipos.Add(new TipoDatosMysql() { TipoDato = "CHAR", Descripcion = "Almacena una cadena de longitud fija.\\t La cadena podrá contener desde 0 a 255 caracteres.", Categoria = "Texto", Posicion = 2, Lungitud = "50", Defaul = string.Empty });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "VARCHAR", Descripcion = "Almacena una cadena de longitud variable.\t La cadena podrá contener desde 0 a 255 caracteres.", Categoria = "Texto", Posicion = 1, Lungitud = "50", Defaul = string.Empty });
+            Tipos.Add(new TipoDatosMysql() { TipoDato = "CHAR", Descripcion = "Almacena una cadena de longitud fija.\t La cadena podrá contener desde 0 a 255 caracteres.", Categoria = "Texto", Posicion = 2, Lungitud = "50", Defaul = string.Empty });
             Tipos.Add(new TipoDatosMysql() { TipoDato = "TINYTEXT", Descripcion = "Columna con una longitud máxima de 255 caracteres.", Categoria = "Texto", Posicion = 3, Lungitud = string.Empty, Defaul = string.Empty });
             Tipos.Add(new TipoDatosMysql() { TipoDato = "TEXT", Descripcion = "Un texto con un máximo de 65535 caracteres.", Categoria = "Texto", Posicion = 4, Lungitud = string.Empty, Defaul = string.Empty });
             Tipos.Add(new TipoDatosMysql() { TipoDato = "MEDIUMTEXT", Descripcion = "Un texto con un máximo de 16.777.215 caracteres.", Categoria = "Texto", Posicion = 5, Lungitud = string.Empty, Defaul = string.Empty });
@@ -159,9 +156,9 @@ namespace Garvevik.ConectorSQL
         /// <returns>int posicion</returns>
         public override int GetHashCode()
         {
-            // The hash uses only Posicion, which matches what Equals compares. Entries that share
+            // The hash uses only Posicion, which Equals compares with Categoria. Entries that share
             // a position, for example TINYINT, FLOAT, VARCHAR, BINARY, DATE, POINT and "UNKNOWN "
-            // (all at 1), get the same hash and also compare equal.
+            // (all at 1), get the same hash but compare equal only within one category.
             return this.Posicion;
         }
         /// <summary>
@@ -184,7 +181,7 @@ namespace Garvevik.ConectorSQL
         /// <summary>
         /// Comentarios sobre el método
         /// Nombre              : Equals
-        /// Funcion y Uso       : Evalua si el objeto tiene la misma posición
+        /// Funcion y Uso       : Evalua si el objeto tiene la misma posición y categoría
         /// </summary>
         /// <returns>bool</returns>
 
@@ -193,10 +190,8 @@ namespace Garvevik.ConectorSQL
             // No == operator is declared, so this is a reference check and cannot call back into
             // Equals.
             if (other == null) return false;
-            // Only Posicion is compared. TipoDato, Categoria and the other fields play no part, so
-            // list searches such as Contains or IndexOf with one of these objects stop at the
-            // first entry that has the same position, whatever its category.
-            return this.Posicion.Equals(other.Posicion);
+            // Posicion restarts in each category, so the category is compared too.
+            return this.Posicion.Equals(other.Posicion) && this.Categoria == other.Categoria;
         }
     }
 }
