@@ -174,9 +174,9 @@ namespace Garvevik.ConectorSQL
             if (obj == null) return false;
             // The "as" cast gives null for other types instead of throwing, which the next check
             // relies on.
-            TipoDatosMysql objAsPart = obj as TipoDatosMysql;
-            if (objAsPart == null) return false;
-            else return this.Equals(objAsPart);
+            TipoDatosMysql objAsTipo = obj as TipoDatosMysql;
+            if (objAsTipo == null) return false;
+            else return this.Equals(objAsTipo);
         }
         /// <summary>
         /// Comentarios sobre el método
